@@ -71,7 +71,7 @@ namespace XiPay
         {
             if (packet.PacketOperation == 1)
             {
-                packet.TransactionID = Interlocked.Increment(ref _lastTransactionId).ToString();
+                packet.TransactionID = (++_lastTransactionId).ToString();
                 if (Approving)
                 {
                     packet.ResponseCode = "0";
@@ -86,12 +86,16 @@ namespace XiPay
             }
             var lineItems = (packet.LineItems ?? new LineItem[0]).Select(i => string.Format(
                 " [{0}: {1} x {2} {3} UPC {4}{5}]", i.SalesDocItemNumber, i.ActualInvoicedQuantity, i.SalesUnit, i.Description, i.UPC,
-                string.Concat((i.InfoItems ?? new InfoItem[0]).Select(f => " " + f.Key + "=" + f.Value))));
+                Format(i.InfoItems)));
             Console.WriteLine("XiPay: operation {0} transaction {1} amount {2} settlement {3} tax {4}/{5}/{6}{7}{8}",
                 packet.PacketOperation, packet.TransactionID, packet.Amount, packet.SettlementAmount,
                 packet.TaxLevel1, packet.TaxLevel2, packet.TaxLevel3,
-                string.Concat((packet.InfoItems ?? new InfoItem[0]).Select(f => " " + f.Key + "=" + f.Value)),
-                string.Concat(lineItems));
+                Format(packet.InfoItems), string.Concat(lineItems));
+        }
+
+        static string Format(InfoItem[] infoItems)
+        {
+            return string.Concat((infoItems ?? new InfoItem[0]).Select(f => " " + f.Key + "=" + f.Value));
         }
 
         static void Respond(HttpListenerResponse response, IPackets packets)
