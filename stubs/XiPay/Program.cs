@@ -11,7 +11,7 @@ namespace XiPay
             var prefix = args.Length > 0 ? args[0] : "http://localhost:8099/";
             using (new XiPayServer(prefix))
             {
-                Console.WriteLine("XiPay stand-in listening on {0}; it declines authorizations. Ctrl+C stops it.", prefix);
+                Console.WriteLine("XiPay stand-in listening on {0}; it declines authorizations and fails captures and voids. Ctrl+C stops it.", prefix);
                 Thread.Sleep(Timeout.Infinite);
             }
         }

@@ -1,6 +1,6 @@
 // Stand-in for the Paymetric XiPay gateway (a billing service, not rebuilt): a small SOAP 1.1 server on this
 // machine answering XiPayWS.SoapOp as the generated proxy sends and reads it. It answers unpaid: authorizations
-// are declined unless a test's own in-process call sets Approving.
+// are declined, and captures and voids fail, unless a test's own in-process call sets Approving.
 using System;
 using System.IO;
 using System.Linq;
@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
+using PaymetricLib;
 using PaymetricLib.XiPayWebService;
 
 namespace XiPay
@@ -84,11 +85,19 @@ namespace XiPay
                     packet.ResponseCode = "100";
                 }
             }
+            else if (packet.PacketOperation == 17)
+            {
+                packet.StatusCode = (int)(Approving ? Authorizer.ResponseStatusCodes.Staged : Authorizer.ResponseStatusCodes.CaptureFailed);
+            }
+            else if (packet.PacketOperation == 10)
+            {
+                packet.StatusCode = (int)(Approving ? Authorizer.ResponseStatusCodes.Voided : Authorizer.ResponseStatusCodes.VoidFailed);
+            }
             var lineItems = (packet.LineItems ?? new LineItem[0]).Select(i => string.Format(
-                " [{0}: {1} x {2} {3} UPC {4}{5}]", i.SalesDocItemNumber, i.ActualInvoicedQuantity, i.SalesUnit, i.Description, i.UPC,
+                " [{0}: {1} x {2} {3} net {4} UPC {5}{6}]", i.SalesDocItemNumber, i.ActualInvoicedQuantity, i.SalesUnit, i.Description, i.NetValue, i.UPC,
                 Format(i.InfoItems)));
-            Console.WriteLine("XiPay: operation {0} transaction {1} amount {2} settlement {3} tax {4}/{5}/{6}{7}{8}",
-                packet.PacketOperation, packet.TransactionID, packet.Amount, packet.SettlementAmount,
+            Console.WriteLine("XiPay: operation {0} transaction {1} status {2} amount {3} settlement {4} tax {5}/{6}/{7}{8}{9}",
+                packet.PacketOperation, packet.TransactionID, packet.StatusCode, packet.Amount, packet.SettlementAmount,
                 packet.TaxLevel1, packet.TaxLevel2, packet.TaxLevel3,
                 Format(packet.InfoItems), string.Concat(lineItems));
         }

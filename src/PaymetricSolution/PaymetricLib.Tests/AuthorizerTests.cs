@@ -76,6 +76,7 @@ namespace PaymetricLib.Tests
         [Fact]
         public void Capture_sends_tax_split_zip_and_a_line_item_per_transaction()
         {
+            _xiPay.Approving = true;
             var args = new CCAuthArgs { TransactionId = 1001, AuthorizationAmount = 25.5 };
             args.Transactions.Add(new AtrLiteTrans { Item = "DRL-0250", CribBin = "A-01", Quantity = 2, Description1 = "Drill bit" });
             args.Transactions.Add(new AtrLiteTrans { Item = "GLV-L", CribBin = "B-07", Quantity = 3, Description1 = "Gloves" });
@@ -92,16 +93,20 @@ namespace PaymetricLib.Tests
             Assert.Equal(
                 new[]
                 {
-                    "1|2|Drill bit|EA|012345678905|LI_REF_CC=DRL-0250;LI_UNIT_COST=4.25",
-                    "2|3|Gloves|PR|012345678929|LI_REF_CC=GLV-L;LI_UNIT_COST=2.10"
+                    "1|2|Drill bit|8.50|EA|012345678905|LI_REF_CC=DRL-0250;LI_UNIT_COST=4.25",
+                    "2|3|Gloves|6.30|PR|012345678929|LI_REF_CC=GLV-L;LI_UNIT_COST=2.10"
                 },
-                sent.LineItems.Select(l => string.Join("|", l.SalesDocItemNumber, l.ActualInvoicedQuantity, l.Description, l.SalesUnit, l.UPC,
+                sent.LineItems.Select(l => string.Join("|", l.SalesDocItemNumber, l.ActualInvoicedQuantity, l.Description, l.NetValue, l.SalesUnit, l.UPC,
                     string.Join(";", l.InfoItems.Select(i => i.Key + "=" + i.Value)))));
+
+            _xiPay.Approving = false;
+            Assert.False(new Authorizer().CaptureTransaction(args));
         }
 
         [Fact]
         public void Void_sends_the_transaction_id_or_an_empty_one()
         {
+            _xiPay.Approving = true;
             Assert.True(new Authorizer().VoidPayment(new CCAuthArgs { TransactionId = 1001 }));
             var sent = _xiPay.LastReceived.packets.Single();
             Assert.Equal(10, sent.PacketOperation);
@@ -109,6 +114,9 @@ namespace PaymetricLib.Tests
 
             Assert.True(new Authorizer().VoidPayment(new CCAuthArgs()));
             Assert.Equal(string.Empty, _xiPay.LastReceived.packets.Single().TransactionID);
+
+            _xiPay.Approving = false;
+            Assert.False(new Authorizer().VoidPayment(new CCAuthArgs { TransactionId = 1001 }));
         }
 
         [Fact]

@@ -176,7 +176,7 @@ namespace PaymetricLib
             packets.packets= new[] { transactionHeader };
             packets.count = 1;
             var retVal = SendPackets(packets);
-            return retVal != null;
+            return retVal != null && retVal.count == 1 && retVal.packets[0].StatusCode == (int)ResponseStatusCodes.Voided;
         }
 
         public bool CaptureTransaction(CCAuthArgs args)
@@ -233,7 +233,7 @@ namespace PaymetricLib
             packets.packets = new[] { transactionHeader };
             var retVal = SendPackets(packets);
 
-            return retVal != null;
+            return retVal != null && retVal.count == 1 && retVal.packets[0].StatusCode >= (int)ResponseStatusCodes.Received;
         }
 
         private static LineItem[] TransToLineItems(CCAuthArgs args)
@@ -248,7 +248,7 @@ namespace PaymetricLib
                 LineItem item = new LineItem();
                 item.ActualInvoicedQuantity = trans.Quantity.ToString();
                 item.Description = trans.Description1;
-                item.NetValue = args.AuthorizationAmount.ToString();
+                item.NetValue = (trans.Quantity * station.IssuePrice).ToString();
                 item.SalesUnit = inventry.IssueUnitOfMeasure;
                 item.UPC = inventry.UPCCode;
                 item.SalesDocItemNumber = itemCounter++.ToString();

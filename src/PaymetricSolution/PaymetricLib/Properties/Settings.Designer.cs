@@ -14,7 +14,7 @@ namespace PaymetricLib.Properties {
         }
         
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://qa01.xipaynet.com/PMXIGGE/XiPay30WS.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://qa01.xipaynet.com/PMXIGGE/XiPay30WS.asmx")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string PaymetricLib_XiPayWebService_XiPayWS {
