@@ -252,8 +252,7 @@ namespace PaymetricLib
                 item.SalesUnit = inventry.IssueUnitOfMeasure;
                 item.UPC = inventry.UPCCode;
                 item.SalesDocItemNumber = itemCounter++.ToString();
-                var itemInfo = item;
-                itemInfo.InfoItems = new[] {
+                item.InfoItems = new[] {
                     new InfoItem
                     {
                         Key = "LI_REF_CC",
